@@ -107,9 +107,10 @@ namespace 老虎机
         void Music(string path)
         {
             // Play returns without waiting for the sound to finish. The path is relative, so the
-            // voice folder is looked up from the current working directory.
+            // voice folder is looked up from the current working directory; its backslashes become
+            // the system's separator, so the same path opens on Windows and under Mono.
             System.Media.SoundPlayer mp= new System.Media.SoundPlayer();
-            mp.SoundLocation = path;
+            mp.SoundLocation = path.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             mp.Play();
         }
         /// <summary>
