@@ -34,16 +34,6 @@ static class Program
     {
         return Symbols.Select(s => Get("btn" + s)).Concat(MoneyButtons.Select(Get));
     }
-    static bool Wait(Func<bool> done, int seconds)
-    {
-        DateTime end = DateTime.Now.AddSeconds(seconds);
-        while (!done() && DateTime.Now < end)
-        {
-            Application.DoEvents();
-            Thread.Sleep(10);
-        }
-        return done();
-    }
     static int Pay(string picture)
     {
         string[] p = Pays.First(r => r.StartsWith(picture + " ")).Split(' ');
@@ -74,7 +64,13 @@ static class Program
     static bool Spin()
     {
         Click("button10");
-        return Wait(() => Get("btnNext").Visible, 20);
+        DateTime end = DateTime.Now.AddSeconds(20);
+        while (!Get("btnNext").Visible && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+        return Get("btnNext").Visible;
     }
 
     [STAThread]
