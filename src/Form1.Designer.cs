@@ -604,7 +604,7 @@ namespace 老虎机
             this.btnStart.TabIndex = 46;
             this.btnStart.Text = "点击开始游戏";
             this.btnStart.UseVisualStyleBackColor = true;
-            this.btnStart.Click += new System.EventHandler(this.button12_Click);
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // label2
             // 

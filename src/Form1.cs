@@ -190,7 +190,7 @@ namespace 老虎机
             button9.Enabled = false;
             button11.Enabled = false;
         }
-        private void button12_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
             //点击开始游戏，游戏开始
             MessageBox.Show("开局先送你十块钱！");
