@@ -35,9 +35,9 @@ namespace 老虎机
         {
             Music("voice\\vLoad.wav");
             setPb();
-            // The bet buttons stay disabled until the start button runs Open(), so no bet can be
-            // placed before the starting credit is given.
-            Close();
+            // The bet buttons stay disabled until the start button runs OpenControls(), so no bet
+            // can be placed before the starting credit is given.
+            CloseControls();
             btnNext.Visible = false;
             btnCDK.Visible = false;
             lblCDK.Visible = false;
@@ -99,7 +99,7 @@ namespace 老虎机
                 Start = true;//开始动画
                 // Betting and cash-out are locked during the spin, so bets and score cannot change
                 // before GameResult reads them.
-                Close();//关闭控制按钮
+                CloseControls();//关闭控制按钮
                 CreatResult();//随机生成停止位置
             }
         }
@@ -156,7 +156,7 @@ namespace 老虎机
                 }
             }
         }
-        void Open()
+        void OpenControls()
         {
             //此处方法为打开控制按钮
             btnApple.Enabled = true;
@@ -172,10 +172,9 @@ namespace 老虎机
             button11.Enabled = true;
         }
         /// <summary>
-        /// This Close hides Form.Close, so calls to Close() inside this class disable the betting
-        /// and money buttons rather than shutting the window.
+        /// Disables the betting and money buttons; the window stays open.
         /// </summary>
-        void Close()
+        void CloseControls()
         {
             //关闭控制按钮
             btnApple.Enabled = false;
@@ -201,7 +200,7 @@ namespace 老虎机
             lblResult.Text = "0";
 
             //将旧的所有状态变到初始状态
-            Open();
+            OpenControls();
             lblBAB.Text = "0";
             lblStar.Text = "0";
             lblSeven.Text = "0";
@@ -496,7 +495,7 @@ namespace 老虎机
             // The bets are cleared after the payout, so every round starts with no coins on any
             // symbol.
             scClear();
-            Open();
+            OpenControls();
             btnNext.Visible = false;
 
         }
