@@ -60,7 +60,7 @@ namespace 老虎机
             this.btnLemon = new System.Windows.Forms.Button();
             this.btnOrange = new System.Windows.Forms.Button();
             this.btnApple = new System.Windows.Forms.Button();
-            this.button10 = new System.Windows.Forms.Button();
+            this.btnSpin = new System.Windows.Forms.Button();
             this.lblBAB = new System.Windows.Forms.Label();
             this.lblStar = new System.Windows.Forms.Label();
             this.lblSeven = new System.Windows.Forms.Label();
@@ -73,8 +73,8 @@ namespace 老虎机
             this.lblMoneysss = new System.Windows.Forms.Label();
             this.lblResult = new System.Windows.Forms.Label();
             this.lblMoney = new System.Windows.Forms.Label();
-            this.button9 = new System.Windows.Forms.Button();
-            this.button11 = new System.Windows.Forms.Button();
+            this.btnRecharge = new System.Windows.Forms.Button();
+            this.btnCashOut = new System.Windows.Forms.Button();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.btnStart = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
@@ -417,15 +417,15 @@ namespace 老虎机
             this.btnApple.UseVisualStyleBackColor = true;
             this.btnApple.Click += new System.EventHandler(this.btnApple_Click);
             // 
-            // button10
+            // btnSpin
             // 
-            this.button10.Location = new System.Drawing.Point(859, 770);
-            this.button10.Name = "button10";
-            this.button10.Size = new System.Drawing.Size(70, 70);
-            this.button10.TabIndex = 31;
-            this.button10.Text = "开始";
-            this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new System.EventHandler(this.button10_Click);
+            this.btnSpin.Location = new System.Drawing.Point(859, 770);
+            this.btnSpin.Name = "btnSpin";
+            this.btnSpin.Size = new System.Drawing.Size(70, 70);
+            this.btnSpin.TabIndex = 31;
+            this.btnSpin.Text = "开始";
+            this.btnSpin.UseVisualStyleBackColor = true;
+            this.btnSpin.Click += new System.EventHandler(this.btnSpin_Click);
             // 
             // lblBAB
             // 
@@ -569,25 +569,25 @@ namespace 老虎机
             this.lblMoney.TabIndex = 43;
             this.lblMoney.Text = "9999";
             // 
-            // button9
+            // btnRecharge
             // 
-            this.button9.Location = new System.Drawing.Point(48, 299);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(70, 70);
-            this.button9.TabIndex = 44;
-            this.button9.Text = "充钱";
-            this.button9.UseVisualStyleBackColor = true;
-            this.button9.Click += new System.EventHandler(this.button9_Click);
+            this.btnRecharge.Location = new System.Drawing.Point(48, 299);
+            this.btnRecharge.Name = "btnRecharge";
+            this.btnRecharge.Size = new System.Drawing.Size(70, 70);
+            this.btnRecharge.TabIndex = 44;
+            this.btnRecharge.Text = "充钱";
+            this.btnRecharge.UseVisualStyleBackColor = true;
+            this.btnRecharge.Click += new System.EventHandler(this.btnRecharge_Click);
             // 
-            // button11
+            // btnCashOut
             // 
-            this.button11.Location = new System.Drawing.Point(48, 405);
-            this.button11.Name = "button11";
-            this.button11.Size = new System.Drawing.Size(70, 70);
-            this.button11.TabIndex = 45;
-            this.button11.Text = "提现";
-            this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.btnCashOut.Location = new System.Drawing.Point(48, 405);
+            this.btnCashOut.Name = "btnCashOut";
+            this.btnCashOut.Size = new System.Drawing.Size(70, 70);
+            this.btnCashOut.TabIndex = 45;
+            this.btnCashOut.Text = "提现";
+            this.btnCashOut.UseVisualStyleBackColor = true;
+            this.btnCashOut.Click += new System.EventHandler(this.btnCashOut_Click);
             // 
             // timer1
             // 
@@ -666,8 +666,8 @@ namespace 老虎机
             this.Controls.Add(this.btnNext);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.btnStart);
-            this.Controls.Add(this.button11);
-            this.Controls.Add(this.button9);
+            this.Controls.Add(this.btnCashOut);
+            this.Controls.Add(this.btnRecharge);
             this.Controls.Add(this.lblMoney);
             this.Controls.Add(this.lblResult);
             this.Controls.Add(this.lblMoneysss);
@@ -680,7 +680,7 @@ namespace 老虎机
             this.Controls.Add(this.lblSeven);
             this.Controls.Add(this.lblStar);
             this.Controls.Add(this.lblBAB);
-            this.Controls.Add(this.button10);
+            this.Controls.Add(this.btnSpin);
             this.Controls.Add(this.btnApple);
             this.Controls.Add(this.btnOrange);
             this.Controls.Add(this.btnLemon);
@@ -773,7 +773,7 @@ namespace 老虎机
         private System.Windows.Forms.Button btnLemon;
         private System.Windows.Forms.Button btnOrange;
         private System.Windows.Forms.Button btnApple;
-        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.Button btnSpin;
         private System.Windows.Forms.Label lblBAB;
         private System.Windows.Forms.Label lblStar;
         private System.Windows.Forms.Label lblSeven;
@@ -786,8 +786,8 @@ namespace 老虎机
         private System.Windows.Forms.Label lblMoneysss;
         private System.Windows.Forms.Label lblResult;
         private System.Windows.Forms.Label lblMoney;
-        private System.Windows.Forms.Button button9;
-        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button btnRecharge;
+        private System.Windows.Forms.Button btnCashOut;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.Button btnStart;
         private System.Windows.Forms.Label label2;

@@ -75,7 +75,7 @@ namespace 老虎机
             pbAll.Add(pbBuff1);
             pbAll.Add(pbLemons);
         }
-        private void button10_Click(object sender, EventArgs e)
+        private void btnSpin_Click(object sender, EventArgs e)
         {
             //开始按钮，开始下注
             //先判断是否下注
@@ -167,9 +167,9 @@ namespace 老虎机
             btnSeven.Enabled = true;
             btnStar.Enabled = true;
             btnWatermelon.Enabled = true;
-            button10.Enabled = true;
-            button9.Enabled = true;
-            button11.Enabled = true;
+            btnSpin.Enabled = true;
+            btnRecharge.Enabled = true;
+            btnCashOut.Enabled = true;
         }
         /// <summary>
         /// Disables the betting and money buttons; the window stays open.
@@ -185,9 +185,9 @@ namespace 老虎机
             btnSeven.Enabled = false;
             btnStar.Enabled = false;
             btnWatermelon.Enabled = false;
-            button10.Enabled = false;
-            button9.Enabled = false;
-            button11.Enabled = false;
+            btnSpin.Enabled = false;
+            btnRecharge.Enabled = false;
+            btnCashOut.Enabled = false;
         }
         private void btnStart_Click(object sender, EventArgs e)
         {
@@ -519,14 +519,14 @@ namespace 老虎机
             scApple = 0;
             lblApple.Text = scApple.ToString();
         }
-        private void button9_Click(object sender, EventArgs e)
+        private void btnRecharge_Click(object sender, EventArgs e)
         {
             //此方法让输入兑换码
             btnCDK.Visible = true;
             lblCDK.Visible = true;
             txtCDK.Visible = true;
         }
-        private void button11_Click(object sender, EventArgs e)
+        private void btnCashOut_Click(object sender, EventArgs e)
         {
             //提现
             Music("voice\\vTixian.wav");

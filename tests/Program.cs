@@ -13,7 +13,7 @@ static class Program
     static Form1 form;
 
     static readonly string[] Symbols = { "BAB", "Star", "Seven", "Watermelon", "Grape", "Lemon", "Orange", "Apple" };
-    static readonly string[] MoneyButtons = { "button10", "button9", "button11" };
+    static readonly string[] MoneyButtons = { "btnSpin", "btnRecharge", "btnCashOut" };
 
     // Each board picture, the symbol whose bet it pays and the multiple (0: pays nothing).
     static readonly string[] Pays = {
@@ -63,7 +63,7 @@ static class Program
     // Spins with the bets already placed and waits for the round to stop.
     static bool Spin()
     {
-        Click("button10");
+        Click("btnSpin");
         DateTime end = DateTime.Now.AddSeconds(20);
         while (!Get("btnNext").Visible && DateTime.Now < end)
         {
@@ -118,8 +118,8 @@ static class Program
         {
             NewGame(true);
             int before = dialogs;
-            Click("button10");
-            bool noBet = dialogs == before + 1 && !Get("btnNext").Visible && Get("button10").Enabled;
+            Click("btnSpin");
+            bool noBet = dialogs == before + 1 && !Get("btnNext").Visible && Get("btnSpin").Enabled;
             foreach (string s in Symbols)
                 Click("btn" + s);
             if (!Spin())
@@ -146,7 +146,7 @@ static class Program
         Test("recharge code: unknown code is refused and kept; 我爱你 adds 50 and hides the entry", () =>
         {
             NewGame(true);
-            Click("button9");
+            Click("btnRecharge");
             bool shown = Get("txtCDK").Visible && Get("btnCDK").Visible && Get("lblCDK").Visible;
             Get("txtCDK").Text = "nothing";
             Click("btnCDK");
@@ -160,16 +160,16 @@ static class Program
         {
             NewGame(true);
             int before = dialogs;
-            Click("button11");
+            Click("btnCashOut");
             bool cashed = Text("lblMoney") == "0" && dialogs == before + 1;
-            Click("button10");
-            return cashed && dialogs == before + 2 && Get("button10").Enabled;
+            Click("btnSpin");
+            return cashed && dialogs == before + 2 && Get("btnSpin").Enabled;
         });
 
         Test("pay rule: each board picture pays its symbol's bet times its multiple", () =>
         {
             NewGame(true);
-            Click("button9");
+            Click("btnRecharge");
             Get("txtCDK").Text = "我爱你";
             Click("btnCDK");
             for (int k = 0; k < Symbols.Length; k++)
